@@ -1,0 +1,9 @@
+using ChartboostSDK;
+
+var helper = ChartboostHelper.Instance;
+Chartboost.didInitialize(false);
+Chartboost.didInitialize(true);
+helper.ShowChartboostAd();
+helper.ShowChartboostAd(0.5f);
+await Task.Delay(1000);
+Console.WriteLine("rewarded video shown: " + Chartboost.shouldDisplayRewardedVideo(CBLocation.Default));
