@@ -6,4 +6,4 @@ Chartboost.didInitialize(true);
 helper.ShowChartboostAd();
 helper.ShowChartboostAd(0.5f);
 await Task.Delay(1000);
-Console.WriteLine("rewarded video shown: " + Chartboost.shouldDisplayRewardedVideo(CBLocation.Default));
+Console.WriteLine("rewarded video: " + Chartboost.shouldDisplayRewardedVideo(CBLocation.Default));
